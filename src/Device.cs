@@ -45,9 +45,9 @@ namespace SuperviseSnmpUtility
         {
             if (obj == null) return false;
             // A non-Device argument yields false rather than throwing.
-            Device objAsPart = obj as Device;
-            if (objAsPart == null) return false;
-            else return Equals(objAsPart);
+            Device objAsDevice = obj as Device;
+            if (objAsDevice == null) return false;
+            else return Equals(objAsDevice);
         }
 
         public override int GetHashCode()
